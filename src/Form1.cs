@@ -42,8 +42,8 @@ namespace ben_disl
 		private TextBox textBoxNakladyE85;
 		private Label label17;
 		private Label label15;
-		private NumericUpDown numericUpDownE95halere;
-		private NumericUpDown numericUpDownE85halere;
+		private NumericUpDown numericUpDownSpotrebaE95desetiny;
+		private NumericUpDown numericUpDownSpotrebaE85desetiny;
 		private NumericUpDown numericUpDownSpotrebaE95litry;
 		private NumericUpDown numericUpDownSpotrebaE85litry;
 		private Label label14;
@@ -90,10 +90,8 @@ namespace ben_disl
 			double spotrebaBenzinu = (double)numericUpDownBenzinLitry.Value + (double)numericUpDownBenzinDesetiny.Value * 0.1;
 			double spotrebaNafty = (double)numericUpDownNaftaLitry.Value + (double)numericUpDownNaftaDesetiny.Value * 0.1;
 			double spotrebaPlynu = (double)numericUpDownPlynLitry.Value + (double)numericUpDownPlynDesetiny.Value * 0.1;
-			// For the two ethanol fuels the tenths of consumption are read from the controls named
-			// halere, which are capped at 9, not from the price controls.
-			double spotrebaE85 = (double)numericUpDownSpotrebaE85litry.Value + (double)numericUpDownE85halere.Value * 0.1;
-			double spotrebaE95 = (double)numericUpDownSpotrebaE95litry.Value + (double)numericUpDownE95halere.Value * 0.1;
+			double spotrebaE85 = (double)numericUpDownSpotrebaE85litry.Value + (double)numericUpDownSpotrebaE85desetiny.Value * 0.1;
+			double spotrebaE95 = (double)numericUpDownSpotrebaE95litry.Value + (double)numericUpDownSpotrebaE95desetiny.Value * 0.1;
 
 			List<double> nakladyList = new List<double>();
 
@@ -264,8 +262,8 @@ namespace ben_disl
 			this.label9 = new System.Windows.Forms.Label();
 			this.label8 = new System.Windows.Forms.Label();
 			this.groupBoxEntryData = new System.Windows.Forms.GroupBox();
-			this.numericUpDownE95halere = new System.Windows.Forms.NumericUpDown();
-			this.numericUpDownE85halere = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownSpotrebaE95desetiny = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDownSpotrebaE85desetiny = new System.Windows.Forms.NumericUpDown();
 			this.numericUpDownSpotrebaE95litry = new System.Windows.Forms.NumericUpDown();
 			this.numericUpDownSpotrebaE85litry = new System.Windows.Forms.NumericUpDown();
 			this.label14 = new System.Windows.Forms.Label();
@@ -295,8 +293,8 @@ namespace ben_disl
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownPlynLitry)).BeginInit();
 			this.groupBox1.SuspendLayout();
 			this.groupBoxEntryData.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.numericUpDownE95halere)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.numericUpDownE85halere)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownSpotrebaE95desetiny)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownSpotrebaE85desetiny)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownSpotrebaE95litry)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownSpotrebaE85litry)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownCenaE95halere)).BeginInit();
@@ -785,8 +783,8 @@ namespace ben_disl
 			// 
 			this.groupBoxEntryData.Controls.Add(this.label1);
 			this.groupBoxEntryData.Controls.Add(this.label2);
-			this.groupBoxEntryData.Controls.Add(this.numericUpDownE95halere);
-			this.groupBoxEntryData.Controls.Add(this.numericUpDownE85halere);
+			this.groupBoxEntryData.Controls.Add(this.numericUpDownSpotrebaE95desetiny);
+			this.groupBoxEntryData.Controls.Add(this.numericUpDownSpotrebaE85desetiny);
 			this.groupBoxEntryData.Controls.Add(this.numericUpDownPlynDesetiny);
 			this.groupBoxEntryData.Controls.Add(this.label4);
 			this.groupBoxEntryData.Controls.Add(this.numericUpDownNajetoZaRok);
@@ -824,41 +822,41 @@ namespace ben_disl
 			this.groupBoxEntryData.TabStop = false;
 			this.groupBoxEntryData.Text = "Vložte data";
 			// 
-			// numericUpDownE95halere
+			// numericUpDownSpotrebaE95desetiny
 			// 
-			this.numericUpDownE95halere.Location = new System.Drawing.Point(505, 187);
-			this.numericUpDownE95halere.Maximum = new decimal(new int[] {
+			this.numericUpDownSpotrebaE95desetiny.Location = new System.Drawing.Point(505, 187);
+			this.numericUpDownSpotrebaE95desetiny.Maximum = new decimal(new int[] {
             9,
             0,
             0,
             0});
-			this.numericUpDownE95halere.Name = "numericUpDownE95halere";
-			this.numericUpDownE95halere.Size = new System.Drawing.Size(35, 20);
-			this.numericUpDownE95halere.TabIndex = 2;
-			this.numericUpDownE95halere.Value = new decimal(new int[] {
+			this.numericUpDownSpotrebaE95desetiny.Name = "numericUpDownSpotrebaE95desetiny";
+			this.numericUpDownSpotrebaE95desetiny.Size = new System.Drawing.Size(35, 20);
+			this.numericUpDownSpotrebaE95desetiny.TabIndex = 2;
+			this.numericUpDownSpotrebaE95desetiny.Value = new decimal(new int[] {
             5,
             0,
             0,
             0});
-			this.numericUpDownE95halere.ValueChanged += new System.EventHandler(this.numericUpDown_ValueChanged);
+			this.numericUpDownSpotrebaE95desetiny.ValueChanged += new System.EventHandler(this.numericUpDown_ValueChanged);
 			// 
-			// numericUpDownE85halere
+			// numericUpDownSpotrebaE85desetiny
 			// 
-			this.numericUpDownE85halere.Location = new System.Drawing.Point(505, 156);
-			this.numericUpDownE85halere.Maximum = new decimal(new int[] {
+			this.numericUpDownSpotrebaE85desetiny.Location = new System.Drawing.Point(505, 156);
+			this.numericUpDownSpotrebaE85desetiny.Maximum = new decimal(new int[] {
             9,
             0,
             0,
             0});
-			this.numericUpDownE85halere.Name = "numericUpDownE85halere";
-			this.numericUpDownE85halere.Size = new System.Drawing.Size(35, 20);
-			this.numericUpDownE85halere.TabIndex = 2;
-			this.numericUpDownE85halere.Value = new decimal(new int[] {
+			this.numericUpDownSpotrebaE85desetiny.Name = "numericUpDownSpotrebaE85desetiny";
+			this.numericUpDownSpotrebaE85desetiny.Size = new System.Drawing.Size(35, 20);
+			this.numericUpDownSpotrebaE85desetiny.TabIndex = 2;
+			this.numericUpDownSpotrebaE85desetiny.Value = new decimal(new int[] {
             1,
             0,
             0,
             0});
-			this.numericUpDownE85halere.ValueChanged += new System.EventHandler(this.numericUpDown_ValueChanged);
+			this.numericUpDownSpotrebaE85desetiny.ValueChanged += new System.EventHandler(this.numericUpDown_ValueChanged);
 			// 
 			// numericUpDownSpotrebaE95litry
 			// 
@@ -1078,8 +1076,8 @@ namespace ben_disl
 			this.groupBox1.PerformLayout();
 			this.groupBoxEntryData.ResumeLayout(false);
 			this.groupBoxEntryData.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.numericUpDownE95halere)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.numericUpDownE85halere)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownSpotrebaE95desetiny)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDownSpotrebaE85desetiny)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownSpotrebaE95litry)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownSpotrebaE85litry)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDownCenaE95halere)).EndInit();

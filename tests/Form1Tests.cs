@@ -95,7 +95,7 @@ namespace ben_disl
 				Set(form, "numericUpDownNaftaDesetiny", 0);
 				Set(form, "numericUpDownPlynHalere", 0);
 				Set(form, "numericUpDownCenaE85halere", 0);
-				Set(form, "numericUpDownE95halere", 0);
+				Set(form, "numericUpDownSpotrebaE95desetiny", 0);
 
 				AssertTotals(form, "21,450", "17,750", "39,600", "17,750", "15,900");
 			}
