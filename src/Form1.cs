@@ -105,21 +105,21 @@ namespace ben_disl
 
 			nakladyNaPhhmReturnTextb = string.Format("{0:n0}", (nakladyNaPhhm / 100.0));
 				
-			textBoxNakladyBenzin.Text = nakladyNaPhhmReturnTextb.ToString();
+			textBoxNakladyBenzin.Text = nakladyNaPhhmReturnTextb;
 			nakladyList.Add(nakladyNaPhhm);
 
 			nakladyNaPhhm = cenaNaftyZaLitr * spotrebaNafty * (double)numericUpDownNajetoZaRok.Value;
 
 			nakladyNaPhhmReturnTextb = string.Format("{0:n0}", (nakladyNaPhhm / 100.0));
 
-			textBoxNakladyNafta.Text = nakladyNaPhhmReturnTextb.ToString();
+			textBoxNakladyNafta.Text = nakladyNaPhhmReturnTextb;
 			nakladyList.Add(nakladyNaPhhm);
 
 			nakladyNaPhhm = cenaPlynuZaLitr * spotrebaPlynu * (double)numericUpDownNajetoZaRok.Value;
 
 			nakladyNaPhhmReturnTextb = string.Format("{0:n0}", (nakladyNaPhhm / 100.0 + nakladyNaPrestavbuAutaNaPlyn));
 
-			textBoxNakladyPlyn.Text = nakladyNaPhhmReturnTextb.ToString();
+			textBoxNakladyPlyn.Text = nakladyNaPhhmReturnTextb;
 			// The conversion cost is multiplied by 100 so it sits on the same scale as the
 			// undivided fuel totals kept in the list; the text box shows the same sum divided back
 			// to crowns.
@@ -129,14 +129,14 @@ namespace ben_disl
 
 			nakladyNaPhhmReturnTextb = string.Format("{0:n0}", (nakladyNaPhhm / 100.0));
 
-			textBoxNakladyE85.Text = nakladyNaPhhmReturnTextb.ToString();
+			textBoxNakladyE85.Text = nakladyNaPhhmReturnTextb;
 			nakladyList.Add(nakladyNaPhhm);
 
 			nakladyNaPhhm = cenaE95zaLitr * spotrebaE95 * (double)numericUpDownNajetoZaRok.Value;
 
 			nakladyNaPhhmReturnTextb = string.Format("{0:n0}", (nakladyNaPhhm / 100.0));
 
-			textBoxNakladye95.Text = nakladyNaPhhmReturnTextb.ToString();
+			textBoxNakladye95.Text = nakladyNaPhhmReturnTextb;
 			nakladyList.Add(nakladyNaPhhm);
 
 			// Starting at 0.0 means the maximum is never negative, which the guard below relies
